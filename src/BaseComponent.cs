@@ -1,0 +1,6 @@
+namespace FoxTunes
+{
+    public abstract class BaseComponent
+    {
+    }
+}

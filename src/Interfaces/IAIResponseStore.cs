@@ -1,0 +1,6 @@
+namespace FoxTunes.Interfaces
+{
+    public interface IAIResponseStore
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace FoxTunes
+{
+    public enum ReasoningLevel
+    {
+        None,
+        Low,
+        Medium,
+        High
+    }
+}
